@@ -658,6 +658,8 @@ namespace BRITETO.Printer
 
         public static string IsbtnBarcodeTest = "610;PPD-109;U1-Q-W";
 
+        public static string HM_E_LanguagePosi = "PPTII-E";
+
         public static string BarcodeTestDelay2Second = "AK220;AKX5;X-II;i9555W;WDM-I;LX200PB;79X;" + HM_E_LanguagePosi;
 
         public static string IsbtnCharacterTest;
@@ -864,8 +866,6 @@ namespace BRITETO.Printer
         public static string FTN_PrinterSN_Type1;
 
         public static string IsbtnClearMaintenanceCounter;
-
-        public static string HM_E_LanguagePosi = "PPTII-E";
 
         public static string IsGDS;
 
