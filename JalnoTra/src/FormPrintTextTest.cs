@@ -77,7 +77,7 @@ namespace JalnoTra
                         int lookTop = int.Parse(txtPrintableHeigh.Text.Trim());
 
                         string cmdZPL = "^XA\r\n";
-                        cmdZPL += "^LL" + (100 + (prText.Length) * 54) + "\r\n";
+                        cmdZPL += "^LL" + (100 + prText.Length * 54) + "\r\n";
                         cmdZPL += "^CI14\r\n";
                         cmdZPL += "^POI\r\n";
 
@@ -134,19 +134,17 @@ namespace JalnoTra
                         #region TSPL指令
                         else
                         {
-                            string prText = "";
-
-                            prText = "CLS\r\n";
+                            string prText = "CLS\r\n";
                             prText += string.Format("SIZE {0} mm,{1} mm\r\n", int.Parse(txtPrintableWidth.Text), int.Parse(txtPrintableHeigh.Text));
 
                             // Normalising CRLF to LF first means one split handles both line
                             // endings, so no line keeps a stray carriage return.
-                            string[] BGCMsg = txtPrintText.Text.Replace("\r\n", "\n").Split('\n');
+                            string[] lines = txtPrintText.Text.Replace("\r\n", "\n").Split('\n');
 
                             int _xTop = 10;
                             int _yTop = 10;
 
-                            foreach (string text in BGCMsg)
+                            foreach (string text in lines)
                             {
                                 // This is a substring test on the raw model name with no
                                 // surrounding commas, unlike the comma-delimited lookups above, so
